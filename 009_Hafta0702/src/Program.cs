@@ -20,6 +20,7 @@ namespace Hafta07_02
             char islem=Convert.ToChar(Console.ReadLine());
 
             hesapla(sayi1,sayi2,islem);
+            hesapla(sayi1, sayi2);
             // Keeps the console window open until Enter is pressed.
             Console.ReadLine();
         }

@@ -29,8 +29,7 @@ namespace Hafta03_02
             Console.WriteLine("Adı Soyadı\tVize\tFinal\tBnot\tDurum");
             for (int i = 0; i < notlar.GetLength(0); i++)
             {
-                // No tab precedes the status, so it runs straight after the score.
-                Console.Write("\t" + ad[i] + "\t" + notlar[i, 0] + "\t" + notlar[i, 1] + "\t" + notlar[i, 2]);
+                Console.Write("\t" + ad[i] + "\t" + notlar[i, 0] + "\t" + notlar[i, 1] + "\t" + notlar[i, 2] + "\t");
                 if (notlar[i, 2] >= 60)
                 {
                     Console.WriteLine("BAŞARILI");

@@ -6,8 +6,28 @@ namespace Hasfta07_03
    {
       private static void Main(string[] args)
       {
+         int[,] notlar = notgir();
+         int aort = aorthesapla(notlar);
+         listele(notlar, aort);
+         eniyiogrenci(notlar);
+         durumsay(notlar, aort);
          programkapat();
       }
+      #region Klavyeden Not Girme Metodu
+      private static int[,] notgir()
+      {
+         int[,] notlar = new int[5, 3];
+         for (int i = 0; i < notlar.GetLength(0); i++)
+         {
+            Console.Write((i + 1) + ". Öğrencinin Vize Notu...:");
+            notlar[i, 0] = Convert.ToInt32(Console.ReadLine());
+            Console.Write((i + 1) + ". Öğrencinin Final Notu...:");
+            notlar[i, 1] = Convert.ToInt32(Console.ReadLine());
+            notlar[i, 2] = notlar[i, 0] * 40 / 100 + notlar[i, 1] * 60 / 100;
+         }
+         return notlar;
+      }
+      #endregion
       #region Öğrenci Notları Ortalaması Hesaplama Metodu
       private static int aorthesapla(int[,] gelennotlar)
       {
