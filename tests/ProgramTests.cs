@@ -37,16 +37,20 @@ public class ProgramTests : IDisposable
 
     static int[] Numbers(string line) => line.Split(',', StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToArray();
 
-    [Fact]
-    public void ConsoleApplication1_DrawsDiagonalAndVerticalLine() =>
-        Assert.Equal(160, Run("ConsoleApplication1", "\n", 80).Count(c => c == 'A'));
+    // A terminal shorter than it is wide bounds both lines by its height.
+    [Theory]
+    [InlineData(80, 160)]
+    [InlineData(24, 48)]
+    public void ConsoleApplication1_DrawsDiagonalAndVerticalLine(int rows, int letters) =>
+        Assert.Equal(letters, Run("ConsoleApplication1", "\n", rows).Count(c => c == 'A'));
 
     [Fact]
     public void Hafta1105_ListsOnlyPassingStudents()
     {
-        WriteFile("notlar.txt", Notlar);
+        WriteFile("notlar.txt", Notlar + "103\nCan\nCBL106\n57\n63\n\n");
         string output = Run("Hafta1105", "\n");
         Assert.Contains("101\tAli\tCBL106\t\t55\t65\t61", output);
+        Assert.Contains("103\tCan\tCBL106\t\t57\t63\t60", output);
         Assert.DoesNotContain("Veli", output);
     }
 
@@ -139,6 +143,7 @@ public class ProgramTests : IDisposable
     [Theory]
     [InlineData("Hafta0203", "ahmet", "Aradığınız İsim Dizi İçerisinde Yoktur.")]
     [InlineData("Hafta0404", "t", "Aranan Değer Dizi İçerisinde Yoktur")]
+    [InlineData("Hafta0404", "", "Aranan Değer Dizi İçerisinde Yoktur")]
     public void Searches_ReportValueNotFound(string name, string input, string message) =>
         Assert.Contains(message, Run(name, input + "\n\n"));
 
@@ -189,20 +194,21 @@ public class ProgramTests : IDisposable
     public void Hafta1301_AddsListsSearchesAndGradesCourse()
     {
         string output = Run("Hafta1301",
-            "1\n101\nAli Can\nCBL106\n55\n65\nx1\n102\nVeli\nCBL106\n50\n50\nx2\nx3\n102\nx4\nCBL106\nx5\nx", 24);
+            "1\n101\nAli Can\nCBL106\n57\n62\nx1\n102\nVeli\nCBL106\n50\n50\nx2\nx3\n102\nx4\nCBL106\nx5\nx", 24);
         Assert.Contains("101\tAli Can\n102\tVeli\n\nToplam Kayıt Sayısı......:2", output);
         Assert.Contains("102\tVeli\n\nBulunan Kayıt Sayısı..:1", output);
-        Assert.Contains("101\tAli Can\tCBL106\t\t55\t65\t61\tBAŞARILI\n102\tVeli\tCBL106\t\t50\t50\t50\tBAŞARISIZ", output);
-        Assert.Equal("101\nAli Can\nCBL106\n55\n65\n102\nVeli\nCBL106\n50\n50\n", FileText("ogrenci.txt"));
+        Assert.Contains("101\tAli Can\tCBL106\t\t57\t62\t60\tBAŞARILI\n102\tVeli\tCBL106\t\t50\t50\t50\tBAŞARISIZ", output);
+        Assert.Equal("101\nAli Can\nCBL106\n57\n62\n102\nVeli\nCBL106\n50\n50\n", FileText("ogrenci.txt"));
     }
 
     [Fact]
-    public void Hafta1301_ReportsWrongChoiceMissingFileAndUnknownNumber()
+    public void Hafta1301_ReportsWrongChoiceMissingFileUnknownNumberAndReadsEmptyMarkAsZero()
     {
-        string output = Run("Hafta1301", "9\nx2\nx1\n101\nAli\nCBL106\n55\n65\nx3\n999\nx5\nx", 24);
+        string output = Run("Hafta1301", "9\nx2\nx1\n101\nAli\nCBL106\n\n100\nx3\n999\nx4\nCBL106\nx5\nx", 24);
         Assert.Contains("Yanlış Seçim..", output);
         Assert.Contains("Dosya Bulunamadı...", output);
         Assert.Contains("Öğrenci Numarasına Ait Bir Kayıt Bulunamadı...", output);
+        Assert.Contains("101\tAli\tCBL106\t\t0\t100\t60\tBAŞARILI", output);
     }
 
     [Fact]
@@ -212,9 +218,10 @@ public class ProgramTests : IDisposable
     [Fact]
     public void Hafta0302_TabulatesGradeAndStatusApart()
     {
-        string output = Run("Hafta0302", "Ali\n55\n65\nVeli\n50\n50\nAyşe\n70\n70\nCan\n40\n90\nEce\n90\n90\n\n");
+        string output = Run("Hafta0302", "Ali\n55\n65\nVeli\n50\n50\nAyşe\n70\n70\nCan\n57\n63\nEce\n90\n90\n\n");
         Assert.Contains("Ali\t55\t65\t61\tBAŞARILI\n", output);
         Assert.Contains("Veli\t50\t50\t50\tBAŞARISIZ\n", output);
+        Assert.Contains("Can\t57\t63\t60\tBAŞARILI\n", output);
     }
 
     [Fact]
@@ -254,8 +261,8 @@ public class ProgramTests : IDisposable
     [Fact]
     public void Hasfta0703_GradesAgainstClassAverage()
     {
-        string output = Run("Hasfta0703", "55\n65\n45\n70\n90\n80\n30\n40\n70\n80\nxy", 24);
-        Assert.Contains("1.\t55\t65\t61\tBAŞARISIZ\n2.\t45\t70\t60\tBAŞARISIZ\n3.\t90\t80\t84\tBAŞARILI\n" +
+        string output = Run("Hasfta0703", "55\n65\n57\n63\n90\n80\n30\n40\n70\n80\nxy", 24);
+        Assert.Contains("1.\t55\t65\t61\tBAŞARISIZ\n2.\t57\t63\t60\tBAŞARISIZ\n3.\t90\t80\t84\tBAŞARILI\n" +
             "4.\t30\t40\t36\tBAŞARISIZ\n5.\t70\t80\t76\tBAŞARILI\n", output);
         Assert.Contains("En Başarılı Öğrenci.....:3\n", output);
         Assert.Contains("Başarılı Öğrencilerin Sayısı....:2\nBaşarısız Öğrencilerin Sayısı...:3\n", output);
@@ -265,14 +272,14 @@ public class ProgramTests : IDisposable
     [Fact]
     public void Hafta0202_GivesLetterGrades()
     {
-        string output = Run("Hafta0202", "30\n30\n50\n50\n55\n71\n80\n80\n100\n90\n\n");
-        Assert.Contains("1.\t\t30\t30\t30\t\tFF\n2.\t\t50\t50\t50\t\tDD\n3.\t\t55\t71\t64\t\tCC\n" +
+        string output = Run("Hafta0202", "30\n30\n50\n50\n57\n62\n80\n80\n100\n90\n\n");
+        Assert.Contains("1.\t\t30\t30\t30\t\tFF\n2.\t\t50\t50\t50\t\tDD\n3.\t\t57\t62\t60\t\tCC\n" +
             "4.\t\t80\t80\t80\t\tBB\n5.\t\t100\t90\t94\t\tAA\n", output);
     }
 
     [Fact]
     public void Hafta0802_GradesStudent() =>
-        Assert.Contains("Ali\tCan\tCBL106\t75\t55\t63\tBAŞARILI", Run("Hafta0802", "Ali\nCan\nCBL106\n75\n55\n\n"));
+        Assert.Contains("Ali\tCan\tCBL106\t57\t63\t60\tBAŞARILI", Run("Hafta0802", "Ali\nCan\nCBL106\n57\n63\n\n"));
 
     [Fact]
     public void Hafta1104_TabulatesNotes()
@@ -301,7 +308,10 @@ public class ProgramTests : IDisposable
         Assert.Equal("-2,0,1,3,4,5,6,7,8,9,", FileText("sayilar.txt"));
     }
 
-    [Fact]
-    public void Hafta0404_FindsCharacter() =>
-        Assert.Contains("Aranan Değer Dizinin 4. Elemanıdır.", Run("Hafta0404", "T\n\n"));
+    [Theory]
+    [InlineData("T", 4)]
+    [InlineData("Ahmet", 1)]
+    [InlineData("128", 3)]
+    public void Hafta0404_FindsValue(string value, int position) =>
+        Assert.Contains($"Aranan Değer Dizinin {position}. Elemanıdır.", Run("Hafta0404", value + "\n\n"));
 }

@@ -7,7 +7,7 @@ namespace ConsoleApplication1
         static void Main(string[] args)
         {
             int x = 0, y = 0;
-            while (y < Console.WindowWidth) {
+            while (y < Console.WindowWidth && y < Console.BufferHeight) {
                 Console.SetCursorPosition(x, y);
                 Console.WriteLine("A");
                 // The 10 ms pause between steps makes the movement visible instead of drawing
@@ -16,7 +16,7 @@ namespace ConsoleApplication1
                 x++;
                 y++;
             }
-            x = 80; y = Console.WindowWidth - 1;
+            x = 80; y = Math.Min(Console.WindowWidth, Console.BufferHeight) - 1;
             // Counting y down to zero draws the vertical line from the bottom upward.
             while (y >= 0)
             {

@@ -31,10 +31,9 @@ namespace Hafta11_05
                     int fin = Convert.ToInt32(st.ReadLine());
                     String proje = st.ReadLine();
 
-                    // Each term is truncated separately by integer division: vize 55, fin 65 gives
-                    // 22 + 39 = 61, where 0.4*55 + 0.6*65 would be 61.0 anyway; 57 and 63 give 22
-                    // + 37 = 59 instead of 60.6.
-                    int basari = (vize * 40 / 100) + (fin * 60 / 100);
+                    // The weighted sum is truncated once by integer division: 57 and 63 give 60
+                    // for 60.6.
+                    int basari = (vize * 40 + fin * 60) / 100;
                     if (basari >= 60)
                     {
                         Console.WriteLine(no + "\t" + ad + "\t" + kod + "\t\t" + vize + "\t" + fin + "\t" + basari);

@@ -198,16 +198,14 @@ namespace Hafta13_01
                     string ID = satir;
                     String adsoyad = oku.ReadLine();
                     String dersKodu = oku.ReadLine();
-                    // Every record's marks are parsed, not just those of the chosen course, so one
-                    // non-numeric mark anywhere in the file throws here; an empty or missing line
-                    // becomes 0.
-                    int vNot = Convert.ToInt32(oku.ReadLine());
-                    int fNot = Convert.ToInt32(oku.ReadLine());
+                    // Every record's marks are parsed, not just those of the chosen course; an
+                    // empty, missing or non-numeric line becomes 0.
+                    int.TryParse(oku.ReadLine(), out int vNot);
+                    int.TryParse(oku.ReadLine(), out int fNot);
 
-                    // Each part is truncated by integer division before adding, so the grade can
-                    // fall below the exact weighted mark: vize 55, final 65 gives 22 + 39 = 61,
-                    // while 45 and 75 gives 18 + 45 = 63.
-                    int Bnot = ((vNot * 40) / 100) + ((fNot * 60) / 100);
+                    // The weighted sum is truncated once, after adding: vize 57, final 63 gives
+                    // 60 for 60.6.
+                    int Bnot = ((vNot * 40) + (fNot * 60)) / 100;
                     // Course codes are compared by exact, case-sensitive string equality.
                     if (araKOD == dersKodu)
                     {

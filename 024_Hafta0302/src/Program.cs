@@ -21,15 +21,15 @@ namespace Hafta03_02
                 Console.Write(ad[i] + " Adlı Öğrencinin Final Notu..:");
                 notlar[i, 1] = Convert.ToInt32(Console.ReadLine());
 
-                // Integer math truncates each part separately: vize 55, final 65 gives 22 + 39 =
-                // 61, and vize 59, final 59 gives 23 + 35 = 58, not 59.
-                notlar[i, 2] = notlar[i, 0] * 40 / 100 + notlar[i, 1] * 60 / 100;
+                // Integer math truncates the weighted sum once: vize 57, final 63 gives 60 for
+                // 60.6.
+                notlar[i, 2] = (notlar[i, 0] * 40 + notlar[i, 1] * 60) / 100;
             }
             Console.Clear();
             Console.WriteLine("Adı Soyadı\tVize\tFinal\tBnot\tDurum");
             for (int i = 0; i < notlar.GetLength(0); i++)
             {
-                Console.Write("\t" + ad[i] + "\t" + notlar[i, 0] + "\t" + notlar[i, 1] + "\t" + notlar[i, 2] + "\t");
+                Console.Write(ad[i] + "\t" + notlar[i, 0] + "\t" + notlar[i, 1] + "\t" + notlar[i, 2] + "\t");
                 if (notlar[i, 2] >= 60)
                 {
                     Console.WriteLine("BAŞARILI");

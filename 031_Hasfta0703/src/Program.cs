@@ -23,7 +23,7 @@ namespace Hasfta07_03
             notlar[i, 0] = Convert.ToInt32(Console.ReadLine());
             Console.Write((i + 1) + ". Öğrencinin Final Notu...:");
             notlar[i, 1] = Convert.ToInt32(Console.ReadLine());
-            notlar[i, 2] = notlar[i, 0] * 40 / 100 + notlar[i, 1] * 60 / 100;
+            notlar[i, 2] = (notlar[i, 0] * 40 + notlar[i, 1] * 60) / 100;
          }
          return notlar;
       }

@@ -24,10 +24,10 @@ namespace Hafta02_02
 
             for (int i = 0; i < vize.Length; i++)
             {
-                // Integer division truncates each part separately before adding, e.g. vize 55,
-                // final 71: 55*40/100 = 22 and 71*60/100 = 42, so 64 rather than 64.6. Byte
-                // operands are promoted to int, so 255*60 cannot overflow.
-                int notToplam= (vize[i] * 40 / 100)+ (final[i] * 60 / 100); ;
+                // Integer division truncates the weighted sum once, e.g. vize 55, final 71:
+                // (2200 + 4260) / 100 = 64 for 64.6. Byte operands are promoted to int, so 255*60
+                // cannot overflow.
+                int notToplam= (vize[i] * 40 + final[i] * 60) / 100; ;
                 string harfNot;
 
                 // Thresholds are checked in ascending order, so each branch only needs its upper

@@ -29,9 +29,9 @@ namespace Hafta08_02
             kisi.vize = Convert.ToInt32(Console.ReadLine());
             Console.Write("Dersin Final Notu.:");
             kisi.final = Convert.ToInt32(Console.ReadLine());
-            // Each term is truncated separately by integer division before adding, so 75 and 55
-            // give 30 + 33 = 63, not 63.0 rounded; 59 and 61 give 23 + 36 = 59 and fail.
-            ortalama = kisi.vize*40/100 + kisi.final*60/100;
+            // The weighted sum is truncated once by integer division, so 57 and 63 give 60 for
+            // 60.6 and pass.
+            ortalama = (kisi.vize*40 + kisi.final*60)/100;
             if (ortalama >= 60)
             {
                 sonuc = "BAŞARILI";

@@ -29,10 +29,15 @@ namespace Hafta04_04
 
             int Pozisyon;
 
-            // Convert.ToChar throws unless the input is exactly one character, so empty or longer
-            // input ends the program. IndexOf uses Equals, so only the boxed char 'T' can match;
-            // "T" or 128 never will.
-            Pozisyon = Listem.IndexOf(Convert.ToChar(DegerAdi));
+            // IndexOf uses Equals, so the input is searched as the list holds it: a number as int,
+            // one character as char, anything else as string.
+            object Aranan = DegerAdi;
+            int Sayi;
+            if (int.TryParse(DegerAdi, out Sayi))
+                Aranan = Sayi;
+            else if (DegerAdi.Length == 1)
+                Aranan = Convert.ToChar(DegerAdi);
+            Pozisyon = Listem.IndexOf(Aranan);
 
             if (Pozisyon == -1)
             {
