@@ -6,7 +6,6 @@ namespace Hafta02_03
     {
         static void Main(string[] args)
         {
-            //1
             string[] isimler = new string[5];
 
             isimler[0] = "Ahmet";
@@ -15,11 +14,9 @@ namespace Hafta02_03
             isimler[3] = "Ayşe";
             isimler[4] = "Merve";
             
-            //2
             Console.Write("Aranacak İsmi Girin....:");
             string aranan = Console.ReadLine();
 
-            //3
             int sirasi = -1;
 
             // The loop does not break, so a repeated name would report its last position.
