@@ -27,7 +27,7 @@ namespace Hafta02_02
                 // Integer division truncates the weighted sum once, e.g. vize 55, final 71:
                 // (2200 + 4260) / 100 = 64 for 64.6. Byte operands are promoted to int, so 255*60
                 // cannot overflow.
-                int notToplam= (vize[i] * 40 + final[i] * 60) / 100; ;
+                int notToplam= (vize[i] * 40 + final[i] * 60) / 100;
                 string harfNot;
 
                 // Thresholds are checked in ascending order, so each branch only needs its upper
